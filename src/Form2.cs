@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using BeltaVan.My;
 
 namespace BeltaVan
@@ -73,7 +72,7 @@ namespace BeltaVan
             // Label1
             // 
             Label1.AutoSize = true;
-            Label1.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label1.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label1.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label1.Location = new global::System.Drawing.Point(23, 79);
             Label1.Name = "Label1";
@@ -85,7 +84,7 @@ namespace BeltaVan
             // 
             TextBox1.BackColor = global::System.Drawing.Color.Black;
             TextBox1.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox1.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox1.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox1.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox1.Location = new global::System.Drawing.Point(28, 112);
             TextBox1.Name = "TextBox1";
@@ -96,7 +95,7 @@ namespace BeltaVan
             // 
             TextBox2.BackColor = global::System.Drawing.Color.Black;
             TextBox2.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox2.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox2.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox2.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox2.Location = new global::System.Drawing.Point(28, 183);
             TextBox2.Name = "TextBox2";
@@ -106,7 +105,7 @@ namespace BeltaVan
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label2.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label2.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label2.Location = new global::System.Drawing.Point(23, 150);
             Label2.Name = "Label2";
@@ -117,7 +116,7 @@ namespace BeltaVan
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label3.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label3.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label3.Location = new global::System.Drawing.Point(23, 341);
             Label3.Name = "Label3";
@@ -129,7 +128,7 @@ namespace BeltaVan
             // 
             TextBox3.BackColor = global::System.Drawing.Color.Black;
             TextBox3.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox3.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox3.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox3.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox3.Location = new global::System.Drawing.Point(28, 374);
             TextBox3.Name = "TextBox3";
@@ -140,7 +139,7 @@ namespace BeltaVan
             // 
             TextBox4.BackColor = global::System.Drawing.Color.Black;
             TextBox4.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox4.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox4.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox4.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox4.Location = new global::System.Drawing.Point(28, 307);
             TextBox4.Name = "TextBox4";
@@ -150,7 +149,7 @@ namespace BeltaVan
             // Label4
             // 
             Label4.AutoSize = true;
-            Label4.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label4.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label4.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label4.Location = new global::System.Drawing.Point(23, 274);
             Label4.Name = "Label4";
@@ -161,7 +160,7 @@ namespace BeltaVan
             // Label5
             // 
             Label5.AutoSize = true;
-            Label5.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label5.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label5.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label5.Location = new global::System.Drawing.Point(394, 150);
             Label5.Name = "Label5";
@@ -173,7 +172,7 @@ namespace BeltaVan
             // 
             TextBox5.BackColor = global::System.Drawing.Color.Black;
             TextBox5.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox5.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox5.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox5.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox5.Location = new global::System.Drawing.Point(399, 183);
             TextBox5.Name = "TextBox5";
@@ -184,7 +183,7 @@ namespace BeltaVan
             // 
             TextBox6.BackColor = global::System.Drawing.Color.Black;
             TextBox6.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox6.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox6.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox6.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox6.Location = new global::System.Drawing.Point(399, 116);
             TextBox6.Name = "TextBox6";
@@ -194,7 +193,7 @@ namespace BeltaVan
             // Label6
             // 
             Label6.AutoSize = true;
-            Label6.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label6.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label6.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label6.Location = new global::System.Drawing.Point(394, 83);
             Label6.Name = "Label6";
@@ -205,7 +204,7 @@ namespace BeltaVan
             // Label7
             // 
             Label7.AutoSize = true;
-            Label7.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label7.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label7.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label7.Location = new global::System.Drawing.Point(394, 341);
             Label7.Name = "Label7";
@@ -217,7 +216,7 @@ namespace BeltaVan
             // 
             TextBox7.BackColor = global::System.Drawing.Color.Black;
             TextBox7.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox7.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox7.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox7.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox7.Location = new global::System.Drawing.Point(399, 374);
             TextBox7.Name = "TextBox7";
@@ -228,7 +227,7 @@ namespace BeltaVan
             // 
             TextBox8.BackColor = global::System.Drawing.Color.Black;
             TextBox8.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
-            TextBox8.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("0"));
+            TextBox8.Font = new global::System.Drawing.Font("Arial Narrow", 15.75f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 0);
             TextBox8.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             TextBox8.Location = new global::System.Drawing.Point(399, 307);
             TextBox8.Name = "TextBox8";
@@ -238,7 +237,7 @@ namespace BeltaVan
             // Label8
             // 
             Label8.AutoSize = true;
-            Label8.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label8.Font = new global::System.Drawing.Font("Arial Narrow", 18f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label8.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label8.Location = new global::System.Drawing.Point(394, 274);
             Label8.Name = "Label8";
@@ -249,7 +248,7 @@ namespace BeltaVan
             // Label9
             // 
             Label9.AutoSize = true;
-            Label9.Font = new global::System.Drawing.Font("Arial Narrow", 14.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, Conversions.ToByte("162"));
+            Label9.Font = new global::System.Drawing.Font("Arial Narrow", 14.25f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, 162);
             Label9.ForeColor = global::System.Drawing.Color.FromArgb(192, 0, 0);
             Label9.Location = new global::System.Drawing.Point(23, 9);
             Label9.Name = "Label9";
